@@ -7,7 +7,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// operators and the matching invoker instantiations.
 	/// </summary>
 	[UnityEngine.Scripting.PreserveAttribute]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each method carries PreserveAttribute itself, so the stripper keeps the method and,
