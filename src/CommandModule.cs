@@ -127,12 +127,12 @@ public class CommandModule : MonoBehaviour
         otherObjects = new List<GameObject>();
         otherObjects = GetConnectedObjects(this.otherObjects, this.gameObject);
         fuel = 0;
+        maxFuel = 0;
         foreach (GameObject other in otherObjects)
         {
             if (other.name == "FuelTank(Clone)")
             {
                 fuel += 100;
-                // maxFuel is only ever added to, never reset, so it grows with each launch.
                 maxFuel += 100;
             }
             if (other.name == "RedFuelTank(Clone)")

@@ -3,6 +3,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 
 namespace UnityEngine
@@ -132,6 +133,14 @@ namespace UnityEngine
                 default:
                     return value;
             }
+        }
+
+        /// <summary>
+        /// The components of that type on active objects, in creation order.
+        /// </summary>
+        public static T[] FindObjectsOfType<T>() where T : Component
+        {
+            return EngineHost.objects.Where(obj => obj.activeInHierarchy).SelectMany(obj => obj.components.OfType<T>()).ToArray();
         }
 
         /// <summary>

@@ -1,0 +1,69 @@
+using System;
+using System.IO;
+using System.Linq;
+using UnityEngine;
+
+/// <summary>
+/// Plays the game through the example's scenes and commands, stepping frames without real-time
+/// pace, and keeps what it printed.
+/// </summary>
+public sealed class Play : IDisposable
+{
+    readonly StringWriter output = new StringWriter();
+    readonly TextWriter console = Console.Out;
+    readonly Commands commands;
+
+    public Play()
+    {
+        Console.SetOut(output);
+        Scenes.Register();
+        commands = new Commands(realTime: false);
+    }
+
+    public string Output => output.ToString();
+
+    public Play Run(params string[] lines)
+    {
+        foreach (string line in lines)
+        {
+            commands.Run(line);
+        }
+        return this;
+    }
+
+    /// <summary>
+    /// Points at the cell and clicks the left button there.
+    /// </summary>
+    public Play Put(float x, float y)
+    {
+        return Run($"mouse {x} {y}", "hold mouse0", "release mouse0");
+    }
+
+    /// <summary>
+    /// From the menu: a command module at (0, 0), a fuel tank under it and an engine under that,
+    /// bound to e.
+    /// </summary>
+    public Play BuildRocket(string mode)
+    {
+        return Run("click " + mode, "click Done").Put(0, 0).Run("scroll 1").Put(0, -1).Run("scroll 1", "scroll 1").Put(0, -2).Run("press e", "hold mouse2", "release mouse2");
+    }
+
+    public static GameObject Find(string name) => GameObject.Find(name);
+
+    public static T Find<T>(string name) => GameObject.Find(name).GetComponent<T>();
+
+    public static string Text(string name) => Find<TMPro.TextMeshProUGUI>(name).text;
+
+    public static GameObject[] Parts() => GameObject.Find("Rocket").transform.Cast<Transform>().Select(t => t.gameObject).ToArray();
+
+    public static GameObject Part(int x, int y) => Parts().SingleOrDefault(part => Mathf.RoundToInt(part.transform.position.x) == x && Mathf.RoundToInt(part.transform.position.y) == y);
+
+    public static int Stock(string part) => Find<Inventory>("Events").inventory.Single(entry => entry.obj.name == part).ammount;
+
+    public static CommandModule Module() => Find<CommandModule>("CommandModule(Clone)");
+
+    public void Dispose()
+    {
+        Console.SetOut(console);
+    }
+}
