@@ -4,15 +4,28 @@ using System.IO;
 
 /// <summary>
 /// The start: registers the scenes, starts in the main menu and plays the commands read from
-/// standard input or from the file named on the command line.
+/// standard input or from the file named on the command line. --server URL sets the score
+/// server's address.
 /// </summary>
 public static class Program
 {
     public static void Main(string[] args)
     {
         CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
-        string file = args.Length > 0 ? args[0] : null;
-        Scenes.Register();
+        string server = "http://127.0.0.1:5080/";
+        string file = null;
+        for (int i = 0; i < args.Length; i++)
+        {
+            if (args[i] == "--server" && i + 1 < args.Length)
+            {
+                server = args[++i];
+            }
+            else
+            {
+                file = args[i];
+            }
+        }
+        Scenes.Register(server);
         var commands = new Commands(realTime: true);
         bool echo = file != null || Console.IsInputRedirected;
         if (!echo)

@@ -10,12 +10,15 @@ using UnityEngine.UI;
 /// </summary>
 public static class Scenes
 {
-    public static void Register()
+    /// <summary>
+    /// The score server address is handed to the game's server fields as the scenes are built.
+    /// </summary>
+    public static void Register(string serverAddress)
     {
         EngineHost.RegisterScene("Main menu", MainMenu);
-        EngineHost.RegisterScene("Game", Game);
-        EngineHost.RegisterScene("Scored", Game);
-        EngineHost.RegisterScene("Leaderboard", Leaderboard);
+        EngineHost.RegisterScene("Game", () => Game(serverAddress));
+        EngineHost.RegisterScene("Scored", () => Game(serverAddress));
+        EngineHost.RegisterScene("Leaderboard", () => Leaderboard(serverAddress));
     }
 
     static GameObject Make(string name, GameObject parent = null, float x = 0, float y = 0)
@@ -96,12 +99,12 @@ public static class Scenes
     /// <summary>
     /// The Game and Scored scenes are the same; the scripts tell them apart by the scene name.
     /// </summary>
-    static void Game()
+    static void Game(string serverAddress)
     {
         GameObject prefabs = Make("Prefabs");
         prefabs.SetActive(false);
         GameObject commandModule = Part(prefabs, "CommandModule", 1, connectUp: false);
-        commandModule.AddComponent<CommandModule>();
+        commandModule.AddComponent<CommandModule>().serverAddress = serverAddress;
         Make("Parachute", commandModule, 0, 1).AddComponent<SpriteRenderer>().sprite = new Sprite { name = "Parachute" };
         GameObject fuelTank = Part(prefabs, "FuelTank", 1);
         GameObject redFuelTank = Part(prefabs, "RedFuelTank", 2);
@@ -174,11 +177,12 @@ public static class Scenes
         Make("Ground", null, 0, -5).AddComponent<BoxCollider2D>().size = new Vector2(100, 1);
     }
 
-    static void Leaderboard()
+    static void Leaderboard(string serverAddress)
     {
         MakeCamera();
         GameObject canvas = Make("Canvas");
         Scoreboard scoreboard = Make("Scoreboard", canvas).AddComponent<Scoreboard>();
+        scoreboard.serverAddress = serverAddress;
         scoreboard.placeObj = Text("Places", canvas, "Place");
         scoreboard.nameObj = Text("Names", canvas, "Name");
         scoreboard.scoreObj = Text("Scores", canvas, "Score");

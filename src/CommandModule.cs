@@ -16,6 +16,10 @@ public class CommandModule : MonoBehaviour
     public float maxFuel;
     public float fuel;
     private bool coStarted;
+    /// <summary>
+    /// Address of the highscore server; scores are posted to its savescore/ page.
+    /// </summary>
+    public string serverAddress = "https://scores.example/";
 
     /// <summary>
     /// Static field, but Start replaces it with a new HttpClient each time a command module starts.
@@ -111,7 +115,7 @@ public class CommandModule : MonoBehaviour
             var content = new FormUrlEncodedContent(values);
 
             // Async void: any exception from the request is not seen by the caller.
-            var response = await client.PostAsync("https://scores.example/savescore/", content);
+            var response = await client.PostAsync(serverAddress + "savescore/", content);
 
             var responseString = await response.Content.ReadAsStringAsync();
 

@@ -12,6 +12,10 @@ public class Scoreboard : MonoBehaviour
     public GameObject nameObj;
     public GameObject scoreObj;
     static HttpClient client;
+    /// <summary>
+    /// Address of the highscore server, which serves the list and the scoreboard page.
+    /// </summary>
+    public string serverAddress = "https://scores.example/";
     // Start is called before the first frame update
     public Player[] highscores;
     /// <summary>
@@ -37,7 +41,7 @@ public class Scoreboard : MonoBehaviour
     {
 
 
-        var responce = await client.GetAsync("https://scores.example/gethighscores/1/100/");
+        var responce = await client.GetAsync(serverAddress + "gethighscores/1/100/");
         var resp = await responce.Content.ReadAsStringAsync();
         Player[] players = JsonHelper.FromJson<Player>("{\"Items\":" + resp + "}");
         highscores = players;
@@ -68,7 +72,7 @@ public class Scoreboard : MonoBehaviour
     }
     public void openLink()
     {
-        Application.OpenURL("https://scores.example/scoreboard/");
+        Application.OpenURL(serverAddress + "scoreboard/");
     }
     public void mainmenu()
     {

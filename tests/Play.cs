@@ -1,7 +1,10 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using UnityEngine;
+using Xunit;
 
 /// <summary>
 /// Plays the game through the example's scenes and commands, stepping frames without real-time
@@ -13,14 +16,36 @@ public sealed class Play : IDisposable
     readonly TextWriter console = Console.Out;
     readonly Commands commands;
 
-    public Play()
+    /// <summary>
+    /// Without an address the game's score server is a free loopback port where nothing listens.
+    /// </summary>
+    public Play(string serverAddress = null)
     {
         Console.SetOut(output);
-        Scenes.Register();
+        Scenes.Register(serverAddress ?? FreeAddress());
         commands = new Commands(realTime: false);
     }
 
+    public static string FreeAddress()
+    {
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        listener.Stop();
+        return $"http://127.0.0.1:{port}/";
+    }
+
     public string Output => output.ToString();
+
+    /// <summary>
+    /// Runs frames until the game's web requests are done.
+    /// </summary>
+    public Play FinishPendingWork()
+    {
+        commands.FinishPendingWork(10);
+        Assert.False(EngineHost.AsyncPending);
+        return this;
+    }
 
     public Play Run(params string[] lines)
     {
