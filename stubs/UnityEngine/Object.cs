@@ -304,7 +304,7 @@ namespace UnityEngine
         /// </summary>
         public void StartCoroutine(IEnumerator routine)
         {
-            EngineHost.StartCoroutine(this, routine);
+            EngineHost.ResumeCoroutine(this, routine);
         }
     }
 

@@ -106,6 +106,7 @@ namespace UnityEngine
                 body.force = default;
                 body.torque = 0;
             }
+            var ground = live.Where(obj => obj.GetComponent<Rigidbody2D>() == null).SelectMany(obj => obj.components.OfType<Collider2D>()).Where(collider => !collider.isTrigger).ToList();
             foreach (List<Rigidbody2D> group in JoinedGroups(bodies, live))
             {
                 Vector2 momentum = default;
@@ -123,7 +124,7 @@ namespace UnityEngine
                         body.transform.rotation = Quaternion.Euler(new Vector3(0, 0, body.transform.rotation.eulerAngles.z + body.angularVelocity * dt));
                     }
                 }
-                RestOnGround(group, live);
+                RestOnGround(group, ground);
             }
             EnterTriggers(bodies, live);
         }
@@ -146,9 +147,8 @@ namespace UnityEngine
         /// <summary>
         /// A group that sinks into a solid collider without a body is lifted onto its top.
         /// </summary>
-        static void RestOnGround(List<Rigidbody2D> group, List<GameObject> live)
+        static void RestOnGround(List<Rigidbody2D> group, List<Collider2D> ground)
         {
-            var ground = live.Where(obj => obj.GetComponent<Rigidbody2D>() == null).SelectMany(obj => obj.components.OfType<Collider2D>()).Where(collider => !collider.isTrigger).ToList();
             float lift = 0;
             foreach (Collider2D collider in group.SelectMany(body => body.gameObject.components.OfType<Collider2D>()).Where(collider => !collider.isTrigger))
             {
