@@ -43,8 +43,9 @@ public class Block : MonoBehaviour
         // Remapping only runs while building; in flight the flags keep their last values.
         if (GameObject.Find("Block").GetComponent<Place>().buildMode == true)
         {
-            // Only exact multiples of 90 match; any other angle leaves the flags as they were.
-            if (this.transform.rotation.eulerAngles.z % 360 == 90)
+            // The angle is rounded first, as eulerAngles can come back slightly off a multiple of
+            // 90; any other angle leaves the flags as they were.
+            if (Mathf.Round(this.transform.rotation.eulerAngles.z) % 360 == 90)
             {
                 // Rotating 90 degrees turns the original top side to the left, so each side takes
                 // the flag of the side that moved into it.
@@ -54,7 +55,7 @@ public class Block : MonoBehaviour
                 connectUp = standardConnectRight;
             }
 
-            if (this.transform.rotation.eulerAngles.z % 360 == 180)
+            if (Mathf.Round(this.transform.rotation.eulerAngles.z) % 360 == 180)
             {
                 connectDown = standardConnectUp;
                 connectRight = standardConnectLeft;
@@ -62,7 +63,7 @@ public class Block : MonoBehaviour
                 connectLeft = standardConnectRight;
             }
 
-            if (this.transform.rotation.eulerAngles.z % 360 == 270)
+            if (Mathf.Round(this.transform.rotation.eulerAngles.z) % 360 == 270)
             {
                 connectRight = standardConnectUp;
                 connectUp = standardConnectLeft;
@@ -71,7 +72,7 @@ public class Block : MonoBehaviour
             }
 
 
-            if (this.transform.rotation.eulerAngles.z % 360 == 0)
+            if (Mathf.Round(this.transform.rotation.eulerAngles.z) % 360 == 0)
             {
                 connectUp = standardConnectUp;
                 connectLeft = standardConnectLeft;

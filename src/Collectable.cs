@@ -38,16 +38,16 @@ public class Collectable : MonoBehaviour
                 // Matches the prefab name, not the clone name, since item points at a prefab.
                 if (item.name == "FuelTank")
                 {
-                    GameObject.Find("CommandModule(Clone)").GetComponent<CommandModule>().fuel += 100;
+                    GameObject.Find("Rocket").transform.Find("CommandModule(Clone)").GetComponent<CommandModule>().fuel += 100;
                 }
                 else if (item.name == "RedFuelTank")
                 {
-                    GameObject.Find("CommandModule(Clone)").GetComponent<CommandModule>().fuel += 200;
+                    GameObject.Find("Rocket").transform.Find("CommandModule(Clone)").GetComponent<CommandModule>().fuel += 200;
                 }
                 // Clamps so pickups never raise fuel above the capacity set in OnPlay.
-                if (GameObject.Find("CommandModule(Clone)").GetComponent<CommandModule>().fuel > GameObject.Find("CommandModule(Clone)").GetComponent<CommandModule>().maxFuel)
+                if (GameObject.Find("Rocket").transform.Find("CommandModule(Clone)").GetComponent<CommandModule>().fuel > GameObject.Find("Rocket").transform.Find("CommandModule(Clone)").GetComponent<CommandModule>().maxFuel)
                 {
-                    GameObject.Find("CommandModule(Clone)").GetComponent<CommandModule>().fuel = GameObject.Find("CommandModule(Clone)").GetComponent<CommandModule>().maxFuel;
+                    GameObject.Find("Rocket").transform.Find("CommandModule(Clone)").GetComponent<CommandModule>().fuel = GameObject.Find("Rocket").transform.Find("CommandModule(Clone)").GetComponent<CommandModule>().maxFuel;
                 }
             }
 

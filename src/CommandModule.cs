@@ -22,7 +22,7 @@ public class CommandModule : MonoBehaviour
     public string serverAddress = "https://scores.example/";
 
     /// <summary>
-    /// Static field, but Start replaces it with a new HttpClient each time a command module starts.
+    /// Static field, shared by every command module; the first Start makes it.
     /// </summary>
     private static HttpClient client;
 
@@ -34,7 +34,7 @@ public class CommandModule : MonoBehaviour
 
         coStarted = false;
 
-        client = new HttpClient();
+        client ??= new HttpClient();
     }
 
     // Update is called once per frame

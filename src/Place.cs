@@ -35,6 +35,7 @@ public class Place : MonoBehaviour
         direction = 0;
         tutorialDone = false;
         CamOffset = 0;
+        TutorialGUI = GameObject.Find("Tutorial");
     }
 
     private List<string> rocket;

@@ -23,7 +23,7 @@ public class Scoreboard : MonoBehaviour
     /// </summary>
     async void Start()
     {
-        client = new HttpClient();
+        client ??= new HttpClient();
         await GetHighscoresAsync();
 
         int place = 0;

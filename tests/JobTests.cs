@@ -108,7 +108,8 @@ public class JobTests
 
         float height = Play.Module().transform.position.y;
         Assert.True(height > 3);
-        Assert.True(Play.Module().fuel < 100);
+        // The one engine, of power 20, burns 12 a second; ghost copies burn only their own fuel.
+        Assert.InRange(Play.Module().fuel, 87, 89);
         Assert.Equal(0, Camera.main.transform.position.x);
         Assert.Equal(height, Camera.main.transform.position.y, 1);
         Assert.Equal(((int)Camera.main.transform.position.y / 10).ToString(), Play.Text("ScoreText"));
