@@ -5,7 +5,8 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Jobs 10 and 11 against the score server stand-in, started on a free loopback port.
+/// Scored runs posting their score, and the leaderboard, against the score server stand-in started
+/// on a free loopback port.
 /// </summary>
 public class HighscoreTests
 {

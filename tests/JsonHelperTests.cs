@@ -3,7 +3,7 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// Job 12: JSON arrays through the {"Items": [...]} wrapper.
+/// JSON arrays through the {"Items": [...]} wrapper.
 /// </summary>
 public class JsonHelperTests
 {

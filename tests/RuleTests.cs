@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The rules that the jobs rest on: connect sides, joints, what placing refuses, selection,
+/// The rules that play rests on: connect sides, joints, what placing refuses, selection,
 /// wrapping, fuel from pickups and the Scored flight.
 /// </summary>
 public class RuleTests

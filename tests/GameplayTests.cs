@@ -4,9 +4,10 @@ using UnityEngine.SceneManagement;
 using Xunit;
 
 /// <summary>
-/// One short test for each of jobs 1 to 9, played from the main menu as the example plays them.
+/// One short test for each part of play, from the main menu to pickups in flight, played as the
+/// example plays them.
 /// </summary>
-public class JobTests
+public class GameplayTests
 {
     [Fact]
     public void MenuDescribesModesAndLoadsTheirScenes()
