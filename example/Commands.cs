@@ -128,7 +128,7 @@ public class Commands
             string scene = SceneManager.GetActiveScene().name;
             if (realTime)
             {
-                nextFrame = Math.Max(nextFrame, clock.Elapsed.TotalSeconds) + 1.0 / 60;
+                nextFrame = Math.Max(nextFrame, clock.Elapsed.TotalSeconds) + Time.deltaTime;
                 Thread.Sleep(TimeSpan.FromSeconds(Math.Max(0, nextFrame - clock.Elapsed.TotalSeconds)));
             }
             EngineHost.Step();
