@@ -60,7 +60,7 @@ public class GameplayTests
         Assert.Equal(new Vector3(1, 1, 0), Play.Part(1, 1).transform.position);
         Assert.Equal("2", Play.Text("FuelTank stock"));
 
-        play.Run("hold mouse1", "release mouse1", "wait 1");
+        play.Run("press mouse1", "wait 1");
         Assert.Empty(Play.Parts());
         Assert.Equal("3", Play.Text("FuelTank stock"));
 
@@ -76,7 +76,7 @@ public class GameplayTests
         using var play = new Play();
         play.Run("click Freeplay", "click Done").Put(0, 0);
 
-        play.Run("press k", "hold mouse2", "release mouse2");
+        play.Run("press k", "press mouse2");
 
         Assert.Equal(KeyCode.K, Play.Part(0, 0).GetComponent<Block>().activateKey);
         Assert.Equal("Activatekey: K", Play.Text("ActivateKey"));

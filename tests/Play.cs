@@ -61,7 +61,7 @@ public sealed class Play : IDisposable
     /// </summary>
     public Play Put(float x, float y)
     {
-        return Run($"mouse {x} {y}", "hold mouse0", "release mouse0");
+        return Run($"mouse {x} {y}", "press mouse0");
     }
 
     /// <summary>
@@ -70,7 +70,7 @@ public sealed class Play : IDisposable
     /// </summary>
     public Play BuildRocket(string mode)
     {
-        return Run("click " + mode, "click Done").Put(0, 0).Run("scroll 1").Put(0, -1).Run("scroll 1", "scroll 1").Put(0, -2).Run("press e", "hold mouse2", "release mouse2");
+        return Run("click " + mode, "click Done").Put(0, 0).Run("scroll 1").Put(0, -1).Run("scroll 1", "scroll 1").Put(0, -2).Run("press e", "press mouse2");
     }
 
     public static GameObject Find(string name) => GameObject.Find(name);
